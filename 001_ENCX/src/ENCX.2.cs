@@ -69,6 +69,8 @@ namespace ENCX
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(2)]
         public virtual extern void Unregister();
+        
+        public virtual extern event _IRasCatalogueObserverEvents_OnChangedEventHandler OnChanged;
     }
     
     [ComImportAttribute()]
@@ -513,6 +515,8 @@ namespace ENCX
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(2)]
         public virtual extern void Unregister();
+        
+        public virtual extern event _IS57CatalogueObserverEvents_OnChangedEventHandler OnChanged;
     }
     
     [ComImportAttribute()]

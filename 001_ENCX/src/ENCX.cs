@@ -28,6 +28,14 @@ namespace ENCX
         [DispId(1)]
         void Construct([In(), MarshalAs(UnmanagedType.BStr)] string OEMKey, [In(), MarshalAs(UnmanagedType.BStr)] string DFSFileName);
         
+        [DispId(2)]
+        Dongle Dongle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
         /// <summary>
         /// The bool result reports the component's idle state; callers that loop on it must stop
         /// when it changes.
@@ -53,6 +61,24 @@ namespace ENCX
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPixelPoint
     {
+        
+        [DispId(1)]
+        float X
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(2)]
+        float Y
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
@@ -104,6 +130,13 @@ namespace ENCX
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
+        
+        [DispId(1)]
+        int Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
     }
     
     [ComImport()]

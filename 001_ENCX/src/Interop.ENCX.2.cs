@@ -15,6 +15,14 @@ namespace ENCX
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class GeoPointClass : IGeoPoint, GeoPoint, ICloneable
     {
+        [DispId(3)]
+        public virtual extern string FormattedPosition
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
         /// <summary>
         /// Parses the text into this point in place; UTM and MGRS text go through their own
         /// methods.
@@ -78,6 +86,21 @@ namespace ENCX
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern IEnumerator GetEnumerator();
+        
+        [DispId(0)]
+        public virtual extern GeoPoint this[[In] int nIndex]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispId(1)]
+        public virtual extern int Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
         
         /// <summary>
         /// Adds a point object; AddLatLon takes raw coordinates instead.
@@ -362,6 +385,37 @@ namespace ENCX
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IGeoLine
     {
+        [DispId(1)]
+        GeoLineType LineType
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(2)]
+        GeoPoint Point1
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
+        [DispId(3)]
+        GeoPoint Point2
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
         /// <summary>
         /// Latitude is geodetic and both values are in degrees.
         /// </summary>
@@ -498,6 +552,14 @@ namespace ENCX
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IGeoPoint
     {
+        [DispId(3)]
+        string FormattedPosition
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        
         /// <summary>
         /// Same members, DispIds and order as GeoPointClass; the class forwards to this dual
         /// interface, so the DispIds of both must stay matched.
@@ -543,6 +605,21 @@ namespace ENCX
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         new IEnumerator GetEnumerator();
+        
+        [DispId(0)]
+        GeoPoint this[[In] int nIndex]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        
+        [DispId(1)]
+        int Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
         
         /// <summary>
         /// DispIds here must match GeoPointsClass, which declares the same members.

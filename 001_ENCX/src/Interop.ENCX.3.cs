@@ -175,6 +175,14 @@ namespace ENCX {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
     public interface IS57DisplaySettings {
         
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        double SafetyContourMetres {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         /// <summary>
         /// The getter and setter share DispId 14 because COM exposes them as one indexed property;
         /// SpecialName marks them as property accessors, so both halves must keep the same DispId.
@@ -254,9 +262,22 @@ namespace ENCX {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Draw([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_HANDLE")] int lHDC);
         
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        int DisplayScale {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SetDisplayScale([System.Runtime.InteropServices.InAttribute()] int nDisplayScale, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] PixelPoint ipPixelPt);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        S57DisplaySettings DisplaySettings {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         /// <summary>
         /// The two out parameters come first in the managed signature. pbAllowed reports whether
@@ -297,6 +318,13 @@ namespace ENCX {
         [System.Runtime.InteropServices.DispIdAttribute(16)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool SetDirectionOfUp([System.Runtime.InteropServices.InAttribute()] double Degrees, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] PixelPoint ipPixelPt);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        GeoPix GeoPix {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
         
         [System.Runtime.InteropServices.DispIdAttribute(18)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -323,6 +323,13 @@ namespace ENCX
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1)]
         public virtual extern void Construct([In, MarshalAs(UnmanagedType.BStr)] string OEMKey, [MarshalAs(UnmanagedType.BStr), In] string DFSFileName);
+        [DispId(2)]
+        public virtual extern Dongle Dongle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         /// <summary>
         /// The bool return uses the default marshaling for a COM method. An HRESULT failure throws
         /// instead of returning false.
@@ -364,6 +371,22 @@ namespace ENCX
     [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("CB25F60A-7CB6-11E1-8889-0024E84637BE")]
     public class PixelPointClass : IPixelPoint, PixelPoint
     {
+        [DispId(1)]
+        public virtual extern float X
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        [DispId(2)]
+        public virtual extern float Y
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
         [DispId(3), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: ComAliasName("ENCX.ULONG_PTR")]
         public virtual extern uint Address();
@@ -383,6 +406,12 @@ namespace ENCX
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
+        [DispId(1)]
+        public virtual extern int Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
     }
     
     [ClassInterface(ClassInterfaceType.None), Guid("CB25F60C-7CB6-11E1-8889-0024E84637BE"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -48,6 +48,8 @@ namespace ENCX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(2)]
 		public extern virtual void Unregister();
+
+		public extern virtual event _IDongleObserverEvents_OnDongleChangeEvtEventHandler OnDongleChangeEvt;
 	}
 }
 namespace ENCX
@@ -91,6 +93,37 @@ namespace ENCX
 	[Guid("CB25F5FB-7CB6-11E1-8889-0024E84637BE")]
 	public class GeoLineClass : IGeoLine, GeoLine
 	{
+		[DispId(1)]
+		public extern virtual GeoLineType LineType
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+
+		[DispId(2)]
+		public extern virtual GeoPoint Point1
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
+
+		[DispId(3)]
+		public extern virtual GeoPoint Point2
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: MarshalAs(UnmanagedType.Interface)]
+			set;
+		}
+
 		/// <summary>
 		/// Latitude is passed before longitude, both in degrees. SetPoint2 uses the same order.
 		/// </summary>

@@ -398,6 +398,8 @@ namespace ENCX {
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Unregister();
+
+        public virtual extern event _IVPFCatalogueObserverEvents_OnChangedEventHandler OnChanged;
     }
 
     /// <summary>

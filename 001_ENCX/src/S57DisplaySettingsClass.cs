@@ -13,6 +13,14 @@ namespace ENCX {
     [ComImport()]
     public class S57DisplaySettingsClass : IS57DisplaySettings, S57DisplaySettings, ICloneable {
         
+        [DispId(((int)(5)))]
+        public virtual extern double SafetyContourMetres {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
         /// <summary>
         /// The getter and setter share DispId 14 because together they form one indexed COM
         /// property keyed by ID.

@@ -26,12 +26,25 @@ namespace ENCX {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Draw([In()] [ComAliasName("stdole.OLE_HANDLE")] int lHDC);
         
+        [DispId(((int)(3)))]
+        public virtual extern int DisplayScale {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+        
         /// <summary>
         /// The pixel point is passed in with the new scale.
         /// </summary>
         [DispId(((int)(4)))]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetDisplayScale([In()] int nDisplayScale, [In()] [MarshalAs(UnmanagedType.Interface)] PixelPoint ipPixelPt);
+        
+        [DispId(((int)(5)))]
+        public virtual extern S57DisplaySettings DisplaySettings {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         
         /// <summary>
         /// The results come back through out parameters, pbAllowed and pnScaleOut. Read pnScaleOut
@@ -69,6 +82,13 @@ namespace ENCX {
         [DispId(((int)(16)))]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool SetDirectionOfUp([In()] double Degrees, [In()] [MarshalAs(UnmanagedType.Interface)] PixelPoint ipPixelPt);
+        
+        [DispId(((int)(17)))]
+        public virtual extern GeoPix GeoPix {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
         
         [DispId(((int)(18)))]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -140,5 +160,7 @@ namespace ENCX {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string VPFCoveragesAtPoint([In()] [MarshalAs(UnmanagedType.Interface)] PixelPoint pixelPt);
+        
+        public virtual extern event _IS57DrawEvents_OnDrawLayerEventHandler OnDrawLayer;
     }
 }
