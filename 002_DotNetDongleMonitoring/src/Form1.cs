@@ -62,6 +62,16 @@ namespace DotNetDongleMonitoring
 			Application.Run(new Form1());
 		}
 
+		private void Form1_Load(object sender, System.EventArgs e)
+		{
+			m_library = new LibraryClass();
+			m_library.Construct("", "");
+			m_notify = new DongleObserverClass();
+			m_notify.OnDongleChangeEvt += new _IDongleObserverEvents_OnDongleChangeEvtEventHandler(OnDongleChanged);
+			m_notify.Register(m_library.Dongle);
+			this.UpdateDongleState();
+		}
+
 		private void OnDongleChanged()
 		{
 			this.UpdateDongleState();
@@ -74,15 +84,15 @@ namespace DotNetDongleMonitoring
 			// Any state not listed here leaves the label showing its previous text.
 			switch (State)
 			{
-				case DongleState.None:
+				case DongleState.DS_NotFound:
 					this.labDongleState.Text = "No Dongle found, please wait";
 					break;
 
-				case DongleState.HasDongle:
+				case DongleState.DS_Exists:
 					this.labDongleState.Text = "A Dongle has been found, please wait";
 					break;
 
-				case DongleState.Active:
+				case DongleState.DS_Active:
 					// The chart store is opened only once the key is Active, and the user permit
 					// is read from it, so OpenSenc must run before UserPermit.
 					S57Manager s57manager = new S57ManagerClass();

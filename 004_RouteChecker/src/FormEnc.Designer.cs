@@ -75,6 +75,8 @@ namespace RouteChecker
             this.S57Control1.ShowScrollBars = true;
             this.S57Control1.Size = new System.Drawing.Size(649, 700);
             this.S57Control1.TabIndex = 3;
+            this.S57Control1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.S57Control1_MouseMove);
+            this.S57Control1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.OnControlMouseDoubleClick);
             // 
             // btnClear
             // 

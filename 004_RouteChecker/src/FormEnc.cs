@@ -40,6 +40,33 @@ namespace RouteChecker
             InitializeENCXControl();
         }
 
+        private void InitializeENCXControl()
+        {
+            m_lib = new ENCX.LibraryClass();
+            m_lib.Construct("", "");
+            m_senc = new ENCX.S57ManagerClass();
+            m_catNotify = new ENCX.S57CatalogueObserverClass();
+            m_catNotify.OnChanged += m_catNotify_OnChanged;
+            m_catNotify.Register(m_senc);
+            m_senc.OpenSencAndWVS(m_lib, SencPath, WVSFilePath);
+            m_draw = new ENCX.S57DrawClass();
+            m_draw.SetManager(m_senc);
+            m_lastPointsClicked = new ENCX.GeoPointsClass();
+            S57Control1.Init(m_draw, m_lib.Dongle);
+            EncXControls.S57Control.PaintOverlaysEvent += OnPaintOverlays;
+            m_dongleNotify = new ENCX.DongleObserverClass();
+            m_dongleNotify.OnDongleChangeEvt += m_notify_OnDongleChangeEvt;
+            m_dongleNotify.Register(m_lib.Dongle);
+            UpdateDongleLabel();
+            foreach (AreaType areaType in Enum.GetValues(typeof(AreaType)))
+            {
+                checkedLBAreas.Items.Add(areaType, true);
+            }
+            // Adding a checked item raises ItemCheck, whose BeginInvoke needs the window handle that
+            // does not exist yet, so the handler is attached once the list is filled.
+            checkedLBAreas.ItemCheck += new ItemCheckEventHandler(CheckedLBAreas_ItemCheck);
+        }
+
         [STAThread]
         static void Main()
         {
@@ -493,7 +520,7 @@ namespace RouteChecker
         void PaintLeg(Graphics graphics, Pen pen, ENCX.GeoPoint start, ENCX.GeoPoint end)
         {
             ENCX.GeoLine gl = new ENCX.GeoLine();
-            gl.LineType = ENCX.GeoLineType.GreatCircle;
+            gl.LineType = ENCX.GeoLineType.GL_GreatCircle;
             gl.Point1 = start;
             gl.Point2 = end;
             var gl2 = m_draw.GeoPix.Line(gl);
@@ -555,7 +582,7 @@ namespace RouteChecker
                     var routeCheck = new ENCX.RouteCheck();
                     m_xmlRouteCheckResult = routeCheck.Check(
                         m_wayPoints,
-                        ENCX.GeoLineType.GreatCircle,
+                        ENCX.GeoLineType.GL_GreatCircle,
                         m_safetyContourMetres,              // safety contour in metres
                         10,
                         m_senc

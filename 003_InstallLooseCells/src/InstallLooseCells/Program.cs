@@ -1,10 +1,29 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using ManageENC;
 
 namespace InstallLooseCells {
     class Program {
+
+        static void Main(string[] args) {
+            if (args.Length < 1) {
+                Console.WriteLine("Usage: InstallLooseCells <folder>");
+                return;
+            }
+            List<FileInfo> files = new List<FileInfo>();
+            CollectCellFiles(files, new DirectoryInfo(args[0]));
+            Manager installer = new ManagerClass();
+            installer.OnMessage += OnMessage;
+            installer.OnFinished += OnFinished;
+            installer.OnProgress += OnProgress;
+            // A stable sort on the edition number puts every base cell (.000) before its updates,
+            // and the updates in order.
+            foreach (FileInfo cellFile in files.OrderBy(NumberFromExt)) {
+                InstallCell(installer, cellFile);
+            }
+        }
 
         /// <summary>
         /// Recursively appends matching files depth-first, this folder's files before its
