@@ -49,9 +49,13 @@ namespace ENCX.StandIn
                 GeoPoint[] samples = Earth.Along(start, end, LineType, segments).ToArray();
                 Dictionary<string, XElement> areas = new Dictionary<string, XElement>();
 
-                AddRuns(areas, "InsideSafetyContour", samples, p => depthAreas.Where(f => f.Contains(p)
-                    && (f.Class == "LNDARE" || (f.Number("DRVAL1") ?? 0) < SafetyContourMetres)).ToList());
-                AddRuns(areas, "NoData", samples, p => depthAreas.Any(f => f.Contains(p)) ? new List<Feature>() : null);
+                AddRuns(areas, "InsideSafetyContour", samples, p =>
+                {
+                    List<Feature> shallow = depthAreas.Where(f => f.Contains(p)
+                        && (f.Class == "LNDARE" || (f.Number("DRVAL1") ?? 0) < SafetyContourMetres)).ToList();
+                    return shallow.Count > 0 ? shallow : null;
+                });
+                AddRuns(areas, "NoData", samples, p => depthAreas.Any(f => f.Contains(p)) ? null : new List<Feature>());
                 foreach (Feature area in features.Where(f => f.IsArea && AreaTypeOfClass.ContainsKey(f.Class)))
                 {
                     AddRuns(areas, AreaTypeOfClass[area.Class], samples, p => area.Contains(p) ? new List<Feature> { area } : null);
