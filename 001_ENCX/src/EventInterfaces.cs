@@ -1,3 +1,5 @@
+// Finalize in the providers below is the cleanup that Dispose calls by that name, not a destructor.
+#pragma warning disable 0465
 namespace ENCX
 {
     using System;
