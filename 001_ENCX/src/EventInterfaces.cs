@@ -9,7 +9,8 @@ namespace ENCX
     
     /// <summary>
     /// The .NET view of the _IDongleObserverEvents source. The runtime hands every add and remove to
-    /// _IDongleObserverEvents_EventProvider, which advises one sink per handler on the object's connection point.
+    /// _IDongleObserverEvents_EventProvider, which advises one sink per handler on the object's
+    /// connection point.
     /// </summary>
     [ComEventInterface(typeof(_IDongleObserverEvents), typeof(_IDongleObserverEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -50,7 +51,8 @@ namespace ENCX
     
     /// <summary>
     /// The .NET view of the _IS57CatalogueObserverEvents source. The runtime hands every add and remove to
-    /// _IS57CatalogueObserverEvents_EventProvider, which advises one sink per handler on the object's connection point.
+    /// _IS57CatalogueObserverEvents_EventProvider, which advises one sink per handler on the object's
+    /// connection point.
     /// </summary>
     [ComEventInterface(typeof(_IS57CatalogueObserverEvents), typeof(_IS57CatalogueObserverEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -91,7 +93,8 @@ namespace ENCX
     
     /// <summary>
     /// The .NET view of the _IS57DrawEvents source. The runtime hands every add and remove to
-    /// _IS57DrawEvents_EventProvider, which advises one sink per handler on the object's connection point.
+    /// _IS57DrawEvents_EventProvider, which advises one sink per handler on the object's
+    /// connection point.
     /// </summary>
     [ComEventInterface(typeof(_IS57DrawEvents), typeof(_IS57DrawEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -132,7 +135,8 @@ namespace ENCX
     
     /// <summary>
     /// The .NET view of the _IRasCatalogueObserverEvents source. The runtime hands every add and remove to
-    /// _IRasCatalogueObserverEvents_EventProvider, which advises one sink per handler on the object's connection point.
+    /// _IRasCatalogueObserverEvents_EventProvider, which advises one sink per handler on the object's
+    /// connection point.
     /// </summary>
     [ComEventInterface(typeof(_IRasCatalogueObserverEvents), typeof(_IRasCatalogueObserverEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
@@ -173,7 +177,8 @@ namespace ENCX
     
     /// <summary>
     /// The .NET view of the _IVPFCatalogueObserverEvents source. The runtime hands every add and remove to
-    /// _IVPFCatalogueObserverEvents_EventProvider, which advises one sink per handler on the object's connection point.
+    /// _IVPFCatalogueObserverEvents_EventProvider, which advises one sink per handler on the object's
+    /// connection point.
     /// </summary>
     [ComEventInterface(typeof(_IVPFCatalogueObserverEvents), typeof(_IVPFCatalogueObserverEvents_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
