@@ -24,6 +24,7 @@ namespace RouteChecker
         private List<FeatureId> _highlights = new List<FeatureId>();
         private int _highlightIndex = 0;
         private String m_xmlRouteCheckResult;
+        private CRouteChecker m_lastRouteChecker;
         private List<SShallow> _shallows = new List<SShallow>();
         private List<SSegment> _warningSegments = new List<SSegment>();
         private Pen _wpPen = new Pen(Color.FromArgb(220, Color.Green), 1.8f);
@@ -209,6 +210,7 @@ namespace RouteChecker
             // checker copies the waypoints, so clicks made during a check do not alter the route
             // being checked.
             CRouteChecker rc = new CRouteChecker(m_lastPointsClicked, m_draw.DisplaySettings.SafetyContourMetres, m_senc);
+            m_lastRouteChecker = rc;
             // Combining the two delegates runs CheckRoute and then RouteCheckComplete in order on
             // the same worker thread. The completion step therefore always sees the finished
             // result of this checker.
@@ -240,7 +242,11 @@ namespace RouteChecker
             {
                 this.BeginInvoke(new MethodInvoker(() =>
                 {
-                    ProcessCheckRouteResult(sLast);
+                    // The result of a check that a newer check or Clear has replaced is dropped.
+                    if (routeChecker == m_lastRouteChecker)
+                    {
+                        ProcessCheckRouteResult(sLast);
+                    }
                 }));
                 this.BeginInvoke(new MethodInvoker(() =>
                 {
@@ -369,7 +375,7 @@ namespace RouteChecker
                                 // the whole feature. The highlight and tooltip code rely on this.
                                 if (f.Element("Depth") != null)
                                 {
-                                    fid.soundingDepth = double.Parse(f.Element("Depth").Value);
+                                    fid.soundingDepth = double.Parse(f.Element("Depth").Value, System.Globalization.CultureInfo.InvariantCulture);
                                 }
                                 hitFeatures.Add(fid);
                             }
@@ -492,6 +498,8 @@ namespace RouteChecker
         private void btnClear_Click(object sender, EventArgs e)
         {
             m_lastPointsClicked.Clear();
+            m_xmlRouteCheckResult = null;
+            m_lastRouteChecker = null;
             _hits.Clear();
             _shallows.Clear();
             _warningSegments.Clear();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -136,6 +137,23 @@ namespace ENCX.Tests
             Harness.WaitUntil(() => TimeTaken == "");
             Assert.Equal(0, Count("_hits"));
             Assert.Equal(1, Harness.OnUi(() => ((GeoPoints)Field("m_lastPointsClicked")).Count));
+        }
+
+        [Fact]
+        public void ASoundingsDepthIsReadAlikeWhereTheDecimalSeparatorIsAComma()
+        {
+            CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Route(50.0085, -1.0255, 50.0075, -1.0245);
+            }
+            finally
+            {
+                CultureInfo.DefaultThreadCurrentCulture = null;
+            }
+            object hazard = Harness.OnUi(() => ((IList)Field("_hits")).Cast<object>().Single(h => Harness.Get(h, "areaType").ToString() == "NavigationalHazard"));
+            object sounding = ((IList)Harness.Get(hazard, "features"))[0];
+            Assert.Equal(12.4, (double?)Harness.Get(sounding, "soundingDepth"));
         }
 
         [Fact]
