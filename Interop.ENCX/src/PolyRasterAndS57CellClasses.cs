@@ -21,7 +21,7 @@ namespace ENCX
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAsAttribute(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
@@ -36,7 +36,7 @@ namespace ENCX
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAsAttribute(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
@@ -45,7 +45,7 @@ namespace ENCX
     
     [ComImportAttribute()]
     [GuidAttribute("CB25F659-7CB6-11E1-8889-0024E84637BE")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute("ENCX._IRasCatalogueObserverEvents\0\0")]
     public class RasCatalogueObserverClass : IRasCatalogueObserver, RasCatalogueObserver, _IRasCatalogueObserverEvents_Event
@@ -75,7 +75,7 @@ namespace ENCX
     
     [ComImportAttribute()]
     [GuidAttribute("CB25F67A-7CB6-11E1-8889-0024E84637BE")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class RasChartPanelIdentifierClass : IRasChartPanelIdentifier, RasChartPanelIdentifier
     {
@@ -96,11 +96,11 @@ namespace ENCX
                     RasPanelIdentifier panelid);
         
         /// <summary>
-        /// TypeLibFunc flag 65 combines restricted with hidden, so Address does not appear in
+        /// The TypeLibFunc flags combine restricted with hidden, so Address does not appear in
         /// normal listings.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(4)]
         [return: ComAliasNameAttribute("ENCX.ULONG_PTR")]
         public virtual extern uint Address();
@@ -114,7 +114,7 @@ namespace ENCX
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAsAttribute(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
@@ -129,7 +129,7 @@ namespace ENCX
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAsAttribute(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
@@ -138,7 +138,7 @@ namespace ENCX
     
     [ComImportAttribute()]
     [GuidAttribute("CB25F67B-7CB6-11E1-8889-0024E84637BE")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class RasDrawClass : IRasDraw, RasDraw
     {
@@ -218,7 +218,7 @@ namespace ENCX
     
     [ComImportAttribute()]
     [GuidAttribute("CB25F657-7CB6-11E1-8889-0024E84637BE")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class RasManagerClass : IRasManager, RasManager
     {
@@ -323,7 +323,7 @@ namespace ENCX
         public virtual extern void CreateRasFolder([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string sPath);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(17)]
         [return: ComAliasNameAttribute("ENCX.ULONG_PTR")]
         public virtual extern uint Address();
@@ -354,7 +354,7 @@ namespace ENCX
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAsAttribute(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
@@ -368,7 +368,7 @@ namespace ENCX
     {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(3)]
         [return: ComAliasNameAttribute("ENCX.ULONG_PTR")]
         public virtual extern uint Address();
@@ -382,7 +382,7 @@ namespace ENCX
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAsAttribute(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
@@ -412,7 +412,7 @@ namespace ENCX
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAsAttribute(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
@@ -421,7 +421,7 @@ namespace ENCX
     
     [ComImportAttribute()]
     [GuidAttribute("CB25F691-7CB6-11E1-8889-0024E84637BE")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class RouteCheckClass : IRouteCheck, RouteCheck
     {
@@ -449,7 +449,7 @@ namespace ENCX
                     S57Manager manager);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(2)]
         [return: ComAliasNameAttribute("ENCX.ULONG_PTR")]
         public virtual extern uint Address();
@@ -477,7 +477,7 @@ namespace ENCX
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAsAttribute(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
@@ -502,7 +502,7 @@ namespace ENCX
     
     [ComImportAttribute()]
     [GuidAttribute("CB25F5FD-7CB6-11E1-8889-0024E84637BE")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute("ENCX._IS57CatalogueObserverEvents\0\0")]
     public class S57CatalogueObserverClass : IS57CatalogueObserver, S57CatalogueObserver, _IS57CatalogueObserverEvents_Event
@@ -521,7 +521,7 @@ namespace ENCX
     
     [ComImportAttribute()]
     [GuidAttribute("CB25F5FE-7CB6-11E1-8889-0024E84637BE")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class S57CellIdentifierClass : IS57CellIdentifier, S57CellIdentifier
     {
@@ -540,7 +540,7 @@ namespace ENCX
                     string CellName);
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(4)]
         [return: ComAliasNameAttribute("ENCX.ULONG_PTR")]
         public virtual extern uint Address();
@@ -548,14 +548,14 @@ namespace ENCX
     
     [ComImportAttribute()]
     [GuidAttribute("CB25F5FF-7CB6-11E1-8889-0024E84637BE")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class S57CellIdentifiersClass : IS57CellIdentifiers, S57CellIdentifiers, System.Collections.IEnumerable
     {
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(1)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAsAttribute(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
             ", CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
             "0a3a")]
@@ -581,7 +581,7 @@ namespace ENCX
         public virtual extern void Clear();
         
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(5)]
         [return: ComAliasNameAttribute("ENCX.ULONG_PTR")]
         public virtual extern uint Address();

@@ -8,23 +8,23 @@ namespace ENCX {
     /// COM coclass proxy; each extern method forwards to the registered component, so the Guid must
     /// match the registered class or creation fails.
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("CB25F60D-7CB6-11E1-8889-0024E84637BE")]
     [ComImport()]
     public class S57ColourClass : IS57Colour, S57Colour {
         
-        [DispId(((int)(2)))]
+        [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Construct([In()] [MarshalAs(UnmanagedType.BStr)] string Name);
         
         /// <summary>
-        /// TypeLibFunc 65 marks this hidden and restricted. The ULONG_PTR return is declared as
+        /// The TypeLibFunc flags mark this hidden and restricted. The ULONG_PTR return is declared as
         /// uint, a 32-bit value.
         /// </summary>
-        [DispId(((int)(3)))]
+        [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: ComAliasName("ENCX.ULONG_PTR")]
         public virtual extern uint Address();
     }

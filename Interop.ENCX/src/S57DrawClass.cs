@@ -8,25 +8,25 @@ namespace ENCX {
     /// COM coclass proxy for chart drawing. ComSourceInterfaces connects the _IS57DrawEvents event
     /// source, so .NET handlers can subscribe through _IS57DrawEvents_Event.
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute("ENCX._IS57DrawEvents\x00\x00")]
     [Guid("CB25F608-7CB6-11E1-8889-0024E84637BE")]
     [ComImport()]
     public class S57DrawClass : IS57Draw, S57Draw, _IS57DrawEvents_Event {
         
-        [DispId(((int)(1)))]
+        [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetManager([In()] [MarshalAs(UnmanagedType.Interface)] S57Manager pMgr);
         
         /// <summary>
         /// lHDC is an OLE_HANDLE device context passed as a 32-bit int.
         /// </summary>
-        [DispId(((int)(2)))]
+        [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Draw([In()] [ComAliasName("stdole.OLE_HANDLE")] int lHDC);
         
-        [DispId(((int)(3)))]
+        [DispId(3)]
         public virtual extern int DisplayScale {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             get;
@@ -35,11 +35,11 @@ namespace ENCX {
         /// <summary>
         /// The pixel point is passed in with the new scale.
         /// </summary>
-        [DispId(((int)(4)))]
+        [DispId(4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetDisplayScale([In()] int nDisplayScale, [In()] [MarshalAs(UnmanagedType.Interface)] PixelPoint ipPixelPt);
         
-        [DispId(((int)(5)))]
+        [DispId(5)]
         public virtual extern S57DisplaySettings DisplaySettings {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
@@ -50,7 +50,7 @@ namespace ENCX {
         /// The results come back through out parameters, pbAllowed and pnScaleOut. Read pnScaleOut
         /// together with pbAllowed.
         /// </summary>
-        [DispId(((int)(7)))]
+        [DispId(7)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void CalculateNewDisplayScale(out bool pbAllowed, out int pnScaleOut, [In()] int nScaleOld, [In()] int nChange, [In()] int nSmallestChangeAllowed);
         
@@ -58,61 +58,61 @@ namespace ENCX {
         /// The delegate crosses into COM, so the caller must keep it referenced while the callback
         /// can still fire, or it may be collected.
         /// </summary>
-        [DispId(((int)(9)))]
+        [DispId(9)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetDrawLayerCallback([In()] S57CallBackDrawAction callBackDrawAction, [In()] [MarshalAs(UnmanagedType.Interface)] S57ProductAndUsage iproductAndUsage, [In()] byte Layer);
         
         /// <summary>
         /// Returns bool rather than raising an error, so check the result.
         /// </summary>
-        [DispId(((int)(11)))]
+        [DispId(11)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool SetPosition([In()] [MarshalAs(UnmanagedType.Interface)] GeoPoint geoPt, [In()] [MarshalAs(UnmanagedType.Interface)] PixelPoint pixelPt);
         
         /// <summary>
         /// Returns a bool result for the GeoRect request, which callers should check.
         /// </summary>
-        [DispId(((int)(12)))]
+        [DispId(12)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool SetPositionAndScale([In()] [MarshalAs(UnmanagedType.Interface)] GeoRect GeoRect);
         
         /// <summary>
         /// Degrees is a double. The pixel point is passed in with the rotation.
         /// </summary>
-        [DispId(((int)(16)))]
+        [DispId(16)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool SetDirectionOfUp([In()] double Degrees, [In()] [MarshalAs(UnmanagedType.Interface)] PixelPoint ipPixelPt);
         
-        [DispId(((int)(17)))]
+        [DispId(17)]
         public virtual extern GeoPix GeoPix {
             [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }
         
-        [DispId(((int)(18)))]
+        [DispId(18)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern S57DrawnFeatures FeaturesAtPoint([In()] [MarshalAs(UnmanagedType.Interface)] PixelPoint pixelPt);
         
-        [DispId(((int)(22)))]
+        [DispId(22)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void AdjustAreaSymbolOffsets([In()] int cx, [In()] int cy);
         
         /// <summary>
         /// TypeLibFunc 1 marks this as restricted in the type library.
         /// </summary>
-        [DispId(((int)(23)))]
+        [DispId(23)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern bool SetPositionAndScaleExact([In()] [MarshalAs(UnmanagedType.Interface)] GeoRect GeoRect);
         
-        [DispId(((int)(24)))]
+        [DispId(24)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern PixelSize GetSize();
         
-        [DispId(((int)(25)))]
+        [DispId(25)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetSize([In()] [MarshalAs(UnmanagedType.Interface)] PixelSize sz);
         
@@ -120,43 +120,43 @@ namespace ENCX {
         /// The bool return says whether a depth was found. depthInMetres should only be read when
         /// it is true.
         /// </summary>
-        [DispId(((int)(26)))]
+        [DispId(26)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool DepthAtPoint([In()] [MarshalAs(UnmanagedType.Interface)] PixelPoint pixelPt, out double depthInMetres);
         
-        [DispId(((int)(33)))]
+        [DispId(33)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void HighlightFeature([In()] [MarshalAs(UnmanagedType.Interface)] S57FeatureIdentifier FeatureID, [In()] bool bClear);
         
         /// <summary>
         /// The depth is given in metres along with the feature identifier.
         /// </summary>
-        [DispId(((int)(34)))]
+        [DispId(34)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void HighlightSounding([In()] [MarshalAs(UnmanagedType.Interface)] S57FeatureIdentifier FeatureID, [In()] double depthMetres, [In()] bool bClear);
         
         /// <summary>
         /// Hidden, restricted member whose ULONG_PTR result is declared as a 32-bit uint.
         /// </summary>
-        [DispId(((int)(35)))]
+        [DispId(35)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(65)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: ComAliasName("ENCX.ULONG_PTR")]
         public virtual extern uint Address();
         
-        [DispId(((int)(37)))]
+        [DispId(37)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetVPFManager([In()] [MarshalAs(UnmanagedType.Interface)] VPFManager pMgr);
         
         /// <summary>
         /// Returns the features as one BSTR string, not as a collection.
         /// </summary>
-        [DispId(((int)(38)))]
+        [DispId(38)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string VPFFeaturesAtPoint([In()] [MarshalAs(UnmanagedType.Interface)] PixelPoint pixelPt);
         
-        [DispId(((int)(39)))]
+        [DispId(39)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string VPFCoveragesAtPoint([In()] [MarshalAs(UnmanagedType.Interface)] PixelPoint pixelPt);

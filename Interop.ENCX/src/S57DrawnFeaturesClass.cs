@@ -8,7 +8,7 @@ namespace ENCX {
     /// <summary>
     /// Read-only COM collection of drawn features, such as those returned by FeaturesAtPoint.
     /// </summary>
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("CB25F679-7CB6-11E1-8889-0024E84637BE")]
     [ComImport()]
     public class S57DrawnFeaturesClass : IS57DrawnFeatures, S57DrawnFeatures, IEnumerable {
@@ -19,7 +19,7 @@ namespace ENCX {
         /// </summary>
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(((short)(1)))]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler,  MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
     }

@@ -7,8 +7,8 @@ namespace ENCX {
     /// <summary>
     /// COM coclass proxy for a feature query, bound to a manager and a cell by Construct.
     /// </summary>
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("CB25F606-7CB6-11E1-8889-0024E84637BE")]
     [ComImport()]
     public class S57FeatureQueryClass : IS57FeatureQuery, S57FeatureQuery {
@@ -16,25 +16,25 @@ namespace ENCX {
         /// <summary>
         /// Binds the query to a manager and a cell.
         /// </summary>
-        [DispId(((int)(1)))]
+        [DispId(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Construct([In()] [MarshalAs(UnmanagedType.Interface)] S57Manager manager, [In()] [MarshalAs(UnmanagedType.Interface)] S57CellIdentifier cellId);
         
-        [DispId(((int)(2)))]
+        [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetAreaFilter([In()] [MarshalAs(UnmanagedType.Interface)] GeoRect rect);
         
         /// <summary>
         /// bInclude chooses whether the listed identifiers are included or excluded.
         /// </summary>
-        [DispId(((int)(3)))]
+        [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetFeatureFilter([In()] [MarshalAs(UnmanagedType.Interface)] S57FeatureIdentifiers featureIds, [In()] bool bInclude);
         
         /// <summary>
         /// bInclude chooses whether the listed object classes are included or excluded.
         /// </summary>
-        [DispId(((int)(4)))]
+        [DispId(4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetObjectFilter([In()] [MarshalAs(UnmanagedType.Interface)] S57ObjectClassCollection ObjectClassCollection, [In()] bool bInclude);
     }
