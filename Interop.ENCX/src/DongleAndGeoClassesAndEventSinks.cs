@@ -260,11 +260,11 @@ namespace ENCX
 		/// The null check covers a call that arrives after Advise but before the provider assigns
 		/// the delegate.
 		/// </summary>
-		public void OnDrawLayer(int layer, S57CallBackDrawAction action, S57ProductAndUsage productAndUsage, byte value)
+		public void OnDrawLayer(int hDC, S57CallBackDrawAction action, S57ProductAndUsage ProductAndUsage, byte Layer)
 		{
 			if (m_OnDrawLayerDelegate != null)
 			{
-				m_OnDrawLayerDelegate(layer, action, productAndUsage, value);
+				m_OnDrawLayerDelegate(hDC, action, ProductAndUsage, Layer);
 			}
 		}
 

@@ -56,7 +56,7 @@ namespace RouteChecker
             S57Control1.Init(m_draw, m_lib.Dongle);
             EncXControls.S57Control.PaintOverlaysEvent += OnPaintOverlays;
             m_dongleNotify = new ENCX.DongleObserverClass();
-            m_dongleNotify.OnDongleChangeEvt += m_notify_OnDongleChangeEvt;
+            m_dongleNotify.OnDongleChangeEvt += m_dongleNotify_OnDongleChangeEvt;
             m_dongleNotify.Register(m_lib.Dongle);
             UpdateDongleLabel();
             foreach (AreaType areaType in Enum.GetValues(typeof(AreaType)))
@@ -105,8 +105,8 @@ namespace RouteChecker
             ENCX.PixelPoint pt = new ENCX.PixelPoint();
             pt.X = e.X;
             pt.Y = e.Y;
-            ENCX.GeoPoint _gpt = m_draw.GeoPix.GeoPointFromPixelPoint(pt);
-            s += _gpt.FormattedPosition + "\n";
+            ENCX.GeoPoint gpt = m_draw.GeoPix.GeoPointFromPixelPoint(pt);
+            s += gpt.FormattedPosition + "\n";
 
             List<FeatureId> features = new List<FeatureId>();
             foreach ( var h in _hits)
@@ -119,7 +119,7 @@ namespace RouteChecker
                 {
                     foreach ( var fid in h.features )
                     {
-                        s += h.areaType + " : " + (ToString(fid)) + "\n";
+                        s += h.areaType + " : " + ToString(fid) + "\n";
                         features.Add(fid);
                     }
                     if (!h.features.Any())
@@ -196,7 +196,6 @@ namespace RouteChecker
             ENCX.PixelPoint pt = new ENCX.PixelPoint();
             pt.X = e.X;
             pt.Y = e.Y;
-            m_geopointLastClicked = new ENCX.GeoPoint();
             m_geopointLastClicked = m_draw.GeoPix.GeoPointFromPixelPoint(pt);
             // The whole route is checked again after each added waypoint, not just the new leg.
             m_lastPointsClicked.Add(m_geopointLastClicked);
@@ -422,7 +421,7 @@ namespace RouteChecker
                             areaType = areaType, 
                             features = hitFeatures,
                             routeLegIndex = legIndex,
-                            drawCross = ((sStart == sEnd) ? true : false)
+                            drawCross = sStart == sEnd
                         });
                     }
                 }
@@ -483,7 +482,7 @@ namespace RouteChecker
             return 12;
         }
 
-        private void m_notify_OnDongleChangeEvt()
+        private void m_dongleNotify_OnDongleChangeEvt()
         {
             UpdateDongleLabel();
             S57Control1.Invalidate();
